@@ -1,0 +1,1 @@
+public enum eMovementDirection { Up, Down, Left, Right }
