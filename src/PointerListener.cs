@@ -26,6 +26,7 @@ public class PointerListener : MonoBehaviour, IPointerDownHandler, IPointerUpHan
         transform.localScale = scale;
 
         Pisado = true;
+        Soltado = false;
     }
 
     public void OnPointerUp(PointerEventData eventData)

@@ -1,1 +1,1 @@
-public enum eMovementDirection { Up, Down, Left, Right }
+public enum eMovementDirection { }

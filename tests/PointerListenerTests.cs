@@ -15,8 +15,9 @@ public class PointerListenerTests
     [Fact]
     public void PressShrinksAndHolds()
     {
+        button.OnPointerUp(null); button.OnPointerDown(null);
         for (int i = 0; i < 5; i++) button.SendMessage("Update");
-        Assert.Equal(0.9f, button.transform.localScale.x);
+        Assert.Equal(0.9f * 0.9f, button.transform.localScale.x);
     }
 
     [Fact]
