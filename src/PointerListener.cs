@@ -46,8 +46,7 @@ public class PointerListener : MonoBehaviour, IPointerDownHandler, IPointerUpHan
             {
                 // At 60 fps this is about 1.033 per frame, so a 0.9 button reaches full size in
                 // about 4 frames.
-                float lerp = 1 + 2 * Time.deltaTime;
-                scale *= lerp;
+                scale *= 1 + 2 * Time.deltaTime;
                 this.transform.localScale = scale;
 
                 // Multiplying overshoots the rest size, so snap to it exactly and stop animating.
